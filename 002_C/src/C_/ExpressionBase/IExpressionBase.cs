@@ -1,0 +1,7 @@
+namespace InterpreterPattern.ExpressionBase
+{
+	public interface IExpressionBase
+	{
+		int Evaluate();
+	}
+}
