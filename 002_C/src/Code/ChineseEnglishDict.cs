@@ -18,7 +18,7 @@ namespace InterpreterPattern
         /// <summary>
         /// 返回英文单词对应的中文
         /// </summary>
-        public static string GetEnglish(string value)
+        public static string GetChinese(string value)
         {
             return _dictionary[value];
         }

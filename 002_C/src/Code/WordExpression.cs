@@ -21,7 +21,7 @@ namespace InterpreterPattern
         /// </summary>
         public void Interpret(StringBuilder sb)
         {
-            sb.Append(ChineseEnglishDict.GetEnglish(_value.ToLower()));
+            sb.Append(ChineseEnglishDict.GetChinese(_value.ToLower()));
         }
     }
 }
