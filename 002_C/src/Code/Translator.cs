@@ -12,7 +12,7 @@ namespace InterpreterPattern
         /// <summary>
         /// 翻译方法
         /// </summary>
-        public static string Translate(string sentense)
+        public static string Translate(string sentence)
         {
             StringBuilder sb = new StringBuilder();
             List<IExpression> expList = new List<IExpression>();
@@ -20,7 +20,7 @@ namespace InterpreterPattern
             //将句子拆分，这里测试简单的句子，最后一个单词需要加上个句号”.”
             //示例的句子：This is an apple.
             //这是一个苹果。
-            string[] lineArr = sentense.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] lineArr = sentence.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string line in lineArr)
             {
                 string[] wordArr = line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
