@@ -33,10 +33,10 @@ namespace AbstractFactory
     {
         static void Main(string[] args)
         {
-            string ass = ConfigurationManager.AppSettings["assemblyName"];
+            string assemblyName = ConfigurationManager.AppSettings["assemblyName"];
             string typeName = ConfigurationManager.AppSettings["nameSpaceName"] + "." + ConfigurationManager.AppSettings["typename"];
-            AbstractClothes cls = (AbstractClothes)Assembly.Load(ass).CreateInstance(typeName);
-            CreateClothes clo = new CreateClothes(cls);
+            AbstractClothes clothes = (AbstractClothes)Assembly.Load(assemblyName).CreateInstance(typeName);
+            CreateClothes clo = new CreateClothes(clothes);
             clo.ShowMyClothes();
             Console.Read();
         }
